@@ -1,0 +1,454 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Soap;
+using System.Xml;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+
+namespace renraLor.GradientMaker
+{
+	public partial class Form_Main : System.Windows.Forms.Form
+	{
+		private void TextBlendExample()
+		{
+			switch(this.listBox_TextBlendExamples.SelectedIndex)
+			{
+				case 0:
+					TextBlendExample(0.0,20.0,40.0,60.0,70.0,80.0,90.0,95.0,100.0);
+					break;
+				case 1:
+					TextBlendExample(25.0,50.0,100.0,50.0,25.0,12.0,6.0,3.0,0.0);
+					break;
+				case 2:
+					TextBlendExample(50.0,75.0,100.0,75.0,50.0,25.0,12.0,6.0,0.0);
+					break;
+				case 3:
+					TextBlendExample(0.0,12.0,25.0,50.0,100.0,50.0,25.0,12.0,0.0);
+					break;
+				case 4:
+					TextBlendExample(0.0,25.0,50.0,75.0,100.0,75.0,50.0,25.0,0.0);
+					break;
+				case 5:
+					TextBlendExample(0.0,3.0,6.0,12.0,25.0,50.0,100.0,50.0,25.0);
+					break;
+				case 6:
+					TextBlendExample(0.0,6.0,12.0,25.0,50.0,75.0,100.0,75.0,50.0);
+					break;
+				case 7:
+					TextBlendExample(0.0,12.5,25.0,37.5,50.0,62.5,75.0,87.5,100.0);
+					break;
+				case 8:
+					TextBlendExample(
+						Math.Sin(270.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(315.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(0.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(45.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(90.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(135.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(180.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(225.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(270.0*(Math.PI/180))*50.0 + 50.0);
+					break;
+				case 9:
+					TextBlendExample(
+						Math.Sin(0.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(45.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(90.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(135.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(180.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(225.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(270.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(315.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(360.0*(Math.PI/180))*50.0 + 50.0);
+					break;
+				case 10:
+					TextBlendExample(
+						Math.Sin(90.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(135.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(180.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(225.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(270.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(315.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(0.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(45.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(90.0*(Math.PI/180))*50.0 + 50.0);
+					break;
+				case 11:
+					TextBlendExample(
+						Math.Sin(180.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(225.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(270.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(315.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(0.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(45.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(90.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(135.0*(Math.PI/180))*50.0 + 50.0,
+						Math.Sin(180.0*(Math.PI/180))*50.0 + 50.0);
+					break;
+				case 12:
+					TextBlendExample(0.0,50.0,100.0,83.3,66.7,50.0,33.3,16.7,0.0);
+					break;
+				case 13:
+					TextBlendExample(0.0,25.0,50.0,75.0,100.0,75.0,50.0,25.0,0.0);
+					break;
+				case 14:
+					TextBlendExample(0.0,16.7,33.3,50.0,66.7,83.3,100.0,50.0,0.0);
+					break;
+			}
+			SetTextBlendModeOn();
+			DrawGradient();
+		}
+
+		private void TextBlendExample(double p1, double p2, double p3, double p4, double p5, double p6, double p7, double p8, double p9)
+		{
+			trackBar_TextBlend1.Value = (int)p1;
+			trackBar_TextBlend2.Value = (int)p2;
+			trackBar_TextBlend3.Value = (int)p3;
+			trackBar_TextBlend4.Value = (int)p4;
+			trackBar_TextBlend5.Value = (int)p5;
+			trackBar_TextBlend6.Value = (int)p6;
+			trackBar_TextBlend7.Value = (int)p7;
+			trackBar_TextBlend8.Value = (int)p8;
+			trackBar_TextBlend9.Value = (int)p9;
+			toolTip.SetToolTip(trackBar_TextBlend1,trackBar_TextBlend1.Value.ToString() + " %");
+			toolTip.SetToolTip(trackBar_TextBlend2,trackBar_TextBlend2.Value.ToString() + " %");
+			toolTip.SetToolTip(trackBar_TextBlend3,trackBar_TextBlend3.Value.ToString() + " %");
+			toolTip.SetToolTip(trackBar_TextBlend4,trackBar_TextBlend4.Value.ToString() + " %");
+			toolTip.SetToolTip(trackBar_TextBlend5,trackBar_TextBlend5.Value.ToString() + " %");
+			toolTip.SetToolTip(trackBar_TextBlend6,trackBar_TextBlend6.Value.ToString() + " %");
+			toolTip.SetToolTip(trackBar_TextBlend7,trackBar_TextBlend7.Value.ToString() + " %");
+			toolTip.SetToolTip(trackBar_TextBlend8,trackBar_TextBlend8.Value.ToString() + " %");
+			toolTip.SetToolTip(trackBar_TextBlend9,trackBar_TextBlend9.Value.ToString() + " %");
+		}
+
+		private void DrawGradient()
+		{
+			Image image;
+			Graphics pictureBoxGraphics;
+
+			//Create bitmap canvas and graphics
+			image = new Bitmap(panel_Gradient.Width,panel_Gradient.Height);
+			Graphics imageGraphics = Graphics.FromImage(image);
+
+			//Draw gradient into the image
+			DrawGradient(imageGraphics);
+
+			//Draw gradient into picture box
+			pictureBoxGraphics = panel_Gradient.CreateGraphics();
+			pictureBoxGraphics.DrawImageUnscaled(image,0,0);
+
+			//dispose graphics
+			imageGraphics.Dispose();
+			pictureBoxGraphics.Dispose();
+
+			IsImageChanged = true;
+		}
+
+		private void DrawGradient(Graphics graphics)
+		{
+			DrawBackground(graphics);
+			if(this.textBox.Text!="")
+			{
+				DrawText(graphics);
+			}
+		}
+
+		/// <summary>
+		/// Draw gradient background
+		/// </summary>
+		private void DrawBackground(Graphics graphics)
+		{
+			graphics.Clear(Color.White);
+			Rectangle gradientRectangle = new Rectangle(0,0,panel_Gradient.Width,panel_Gradient.Height);
+			Brush gradientBrush;
+			if (this.checkBox_EndColor.Checked) 
+			{
+				//Set seting for linear gradients
+				int FloatMode = this.comboBox_GradientMode.SelectedIndex;
+				switch(FloatMode)
+				{
+					case 0:
+						gradientBrush = new LinearGradientBrush(
+							gradientRectangle,	
+							this.panel_StartColor.BackColor,
+							this.panel_EndColor.BackColor,
+							LinearGradientMode.Horizontal);
+						break;
+					case 1:
+						gradientBrush = new LinearGradientBrush(
+							gradientRectangle,	
+							this.panel_StartColor.BackColor,
+							this.panel_EndColor.BackColor,
+							LinearGradientMode.Vertical);
+						break;
+					case 2:
+						gradientBrush = new LinearGradientBrush(
+							gradientRectangle,	
+							this.panel_StartColor.BackColor,
+							this.panel_EndColor.BackColor,
+							LinearGradientMode.BackwardDiagonal);
+						break;
+					case 3:
+						gradientBrush = new LinearGradientBrush(
+							gradientRectangle,	
+							this.panel_StartColor.BackColor,
+							this.panel_EndColor.BackColor,
+							LinearGradientMode.ForwardDiagonal);
+						break;
+					case 4://Angle 
+						gradientBrush = new LinearGradientBrush(
+							gradientRectangle,	
+							this.panel_StartColor.BackColor,
+							this.panel_EndColor.BackColor,
+							(float)this.numericUpDown_Angle.Value);
+						break;
+					case 5://center color gradient
+						PointF[] BlendPoints = new PointF[5];
+						BlendPoints[0] = new PointF(gradientRectangle.Left,gradientRectangle.Top);
+						BlendPoints[1] = new PointF(gradientRectangle.Left,gradientRectangle.Height);
+						BlendPoints[2] = new PointF(gradientRectangle.Width,gradientRectangle.Height);
+						BlendPoints[3] = new PointF(gradientRectangle.Width,gradientRectangle.Top);
+						BlendPoints[4] = new PointF(gradientRectangle.Left,gradientRectangle.Top);
+                        gradientBrush = new PathGradientBrush(BlendPoints);
+						((PathGradientBrush)gradientBrush).CenterColor = this.panel_EndColor.BackColor;
+						((PathGradientBrush)gradientBrush).CenterPoint = new PointF(
+							(float)(this.panel_Gradient.Width*(float)this.numericUpDown_CenterWidth.Value/100),
+							(float)(this.panel_Gradient.Height*(float)this.numericUpDown_CenterHeight.Value/100));
+						((PathGradientBrush)gradientBrush).SurroundColors = new Color[] {this.panel_StartColor.BackColor};
+						break;
+					default:
+						gradientBrush = new LinearGradientBrush(
+							gradientRectangle,	
+							this.panel_StartColor.BackColor,
+							this.panel_EndColor.BackColor,
+							LinearGradientMode.Horizontal);
+						break;
+				}
+
+				//Set gradient blending
+				if (this.checkBox_ImageEnableBlend.Checked) 
+				{
+					Blend blend = new Blend(9);
+					
+					blend.Positions[0] = 0 / 8F;
+					blend.Positions[1] = 1 / 8F;
+					blend.Positions[2] = 2 / 8F;
+					blend.Positions[3] = 3 / 8F;
+					blend.Positions[4] = 4 / 8F;
+					blend.Positions[5] = 5 / 8F;
+					blend.Positions[6] = 6 / 8F;
+					blend.Positions[7] = 7 / 8F;
+					blend.Positions[8] = 8 / 8F;
+
+					blend.Factors[0] = this.trackBar_Blend1.Value / 100F;
+					blend.Factors[1] = this.trackBar_Blend2.Value / 100F;
+					blend.Factors[2] = this.trackBar_Blend3.Value / 100F;
+					blend.Factors[3] = this.trackBar_Blend4.Value / 100F;
+					blend.Factors[4] = this.trackBar_Blend5.Value / 100F;
+					blend.Factors[5] = this.trackBar_Blend6.Value / 100F;
+					blend.Factors[6] = this.trackBar_Blend7.Value / 100F;
+					blend.Factors[7] = this.trackBar_Blend8.Value / 100F;
+					blend.Factors[8] = this.trackBar_Blend9.Value / 100F;
+					if(this.comboBox_GradientMode.SelectedIndex!=5)
+					{
+						((LinearGradientBrush)gradientBrush).Blend = blend;
+					}
+					else
+					{
+						((PathGradientBrush)gradientBrush).Blend = blend;
+					}
+				}
+			}
+			else 
+			{
+				//Single color brush
+                gradientBrush = new SolidBrush(this.panel_StartColor.BackColor);
+			}
+			
+			//Fill rectangle with gradient
+			graphics.FillRectangle(gradientBrush,gradientRectangle);
+		}
+	}
+
+	[Serializable]
+	public class UserSettings 
+	{
+		protected string ConfigFileName;
+		public TypeConfiguration Configuration;
+
+		#region FileNaming
+
+		public UserSettings() 
+		{
+			ConfigFileName = Application.ExecutablePath + ".config.xml";
+		}
+
+		public UserSettings(string FileName)
+		{
+			ConfigFileName = FileName;
+		}
+
+		public string FileName
+		{
+			get 
+			{
+				return ConfigFileName;
+			}
+			set 
+			{
+				ConfigFileName = value;
+			}
+		}
+
+		#endregion
+
+		#region Soap 
+		public void SaveSoapData() 
+		{
+			SaveSoapData(FileName, this);
+		}
+
+		public static void SaveSoapData(string FileName, object obj) 
+		{
+			FileStream objFileStream = new FileStream(FileName, FileMode.Create);
+			if (objFileStream.CanWrite == false) 
+			{
+				throw new FileLoadException("Cannot load xml file to write. File name: " + FileName, FileName);
+			}
+			SoapFormatter objSoapFormatter = new SoapFormatter(null, new StreamingContext(StreamingContextStates.File));
+			objSoapFormatter.Serialize(objFileStream, obj);
+			objFileStream.Close();
+		}
+
+		public void LoadSoapData() 
+		{
+			this.Configuration = ((UserSettings)LoadSoapData(FileName)).Configuration;
+		}
+
+		public static object LoadSoapData(string FileName)
+		{
+			FileStream objFileStream = new FileStream(FileName, FileMode.Open);
+			if (objFileStream.CanRead == false) 
+			{
+				throw new FileLoadException("Cannot load xml file to read. File name: " + FileName, FileName);
+			}
+			SoapFormatter objSoapFormatter = new SoapFormatter(null, new StreamingContext(StreamingContextStates.File));
+			object objData;
+			try 
+			{
+				objData = objSoapFormatter.Deserialize(objFileStream);
+			}
+			catch(Exception ex) 
+			{
+				objData = null;
+				throw ex;
+			}
+			finally 
+			{
+				objFileStream.Close();
+			}
+			return objData;
+		}
+
+		#endregion
+
+		public void DisplayConfigFile(TreeNodeCollection Tree) 
+		{
+			try 
+			{
+				XmlDocument XmlDocumrnt = new XmlDocument();
+				XmlDocumrnt.Load(FileName);
+				DisplayXmlNode(XmlDocumrnt, Tree);
+			}
+			catch {}
+		}
+
+		private void DisplayXmlNode(XmlNode configXmlNode, TreeNodeCollection configTreeNode) 
+		{
+			TreeNode tmpTreeNode = configTreeNode.Add(configXmlNode.Name);
+			switch (configXmlNode.NodeType) 
+			{
+				case XmlNodeType.Element :
+					if (configXmlNode.Attributes.Count > 0) 
+					{
+						TreeNode tmpAttributeTreeNode = tmpTreeNode.Nodes.Add("ATTRIBUTES");
+						foreach (XmlAttribute attr in configXmlNode.Attributes)
+						{
+							tmpAttributeTreeNode.Nodes.Add(attr.Name + " = " + attr.Value);
+						}
+					}
+					break;
+				case XmlNodeType.Text :
+					tmpTreeNode.Text = configXmlNode.Value;
+					break;
+				case XmlNodeType.Comment :
+					tmpTreeNode.Text = "<!--" + configXmlNode.Value + "-->";
+					break;
+				case XmlNodeType.ProcessingInstruction :
+				case XmlNodeType.XmlDeclaration :
+					tmpTreeNode.Text = "<?" + configXmlNode.Name + " " + configXmlNode.Value + "?>";
+					break;
+				case XmlNodeType.Attribute :
+					break;
+			}
+			for (XmlNode tmpXmlNode = configXmlNode.FirstChild; tmpXmlNode != null; tmpXmlNode = tmpXmlNode.NextSibling) 
+			{
+				DisplayXmlNode(tmpXmlNode, tmpTreeNode.Nodes);
+			}
+		}
+
+		[Serializable] public struct TypeBlend 
+		{ 
+			public bool Enabled;
+			public int[] Blend; 
+		}
+
+		[Serializable] public struct TypeConfiguration
+		{
+			public TypeImageOptions ImageOptions;
+			public TypeBlend ImageBlend;
+			public TypeTextOptions TextOptions;
+			public TypeBlend TextBlend;
+		}
+
+		[Serializable] public struct TypeImageOptions 
+		{
+			public decimal Height;
+			public decimal Width;
+			public int GradientMode;
+			public decimal Angle;
+			public decimal CenterHeight;
+			public decimal CenterWidth;
+			public Color StartColor;
+			public Color EndColor;
+			public bool EndColorEnabled;
+		}
+
+		[Serializable] public struct TypeTextOptions 
+		{
+			public string Text;
+			public int AntiAliasMode;
+			public int TextAlignment;
+			public string FontName;
+			public float FontSize;
+			public FontStyle FontStyle;
+			public decimal RotationAngle;
+			public decimal BorderHeight;
+			public decimal BorderWidth;
+			public int TextAlign;
+			public int GradientMode;
+			public decimal Angle;
+			public decimal CenterHeight;
+			public decimal CenterWidth;
+			public Color StartColor;
+			public decimal StartAlpha;
+			public Color EndColor;
+			public bool EndColorEnabled;
+			public decimal EndAlpha;
+		}
+	}
+}
