@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Drawing.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.Runtime.Serialization;
@@ -271,6 +272,139 @@ namespace renraLor.GradientMaker
 			
 			//Fill rectangle with gradient
 			graphics.FillRectangle(gradientBrush,gradientRectangle);
+		}
+
+		/// <summary>
+		/// Draw gradient text
+		/// </summary>
+		private void DrawText(Graphics graphics)
+		{
+			Font textFont = this.label_FontExample.Font;
+
+			//Set text rendering
+			switch(this.comboBox_AntiAlias.SelectedIndex)
+			{
+				case 0: graphics.TextRenderingHint = TextRenderingHint.AntiAlias; break;
+				case 1: graphics.TextRenderingHint = TextRenderingHint.AntiAliasGridFit; break;
+				case 2: graphics.TextRenderingHint = TextRenderingHint.ClearTypeGridFit; break;
+				case 3: graphics.TextRenderingHint = TextRenderingHint.SingleBitPerPixel; break;
+				case 4: graphics.TextRenderingHint = TextRenderingHint.SingleBitPerPixelGridFit; break;
+				default: graphics.TextRenderingHint = TextRenderingHint.SystemDefault; break;
+			}
+
+			//Set line alignment, the chosen button is flat
+			StringFormat textFormat = new StringFormat();
+			if (this.button_TextCenter.FlatStyle == FlatStyle.Flat)
+			{
+				textFormat.Alignment = StringAlignment.Center;
+			}
+			else if (this.button_TextRight.FlatStyle == FlatStyle.Flat)
+			{
+				textFormat.Alignment = StringAlignment.Far;
+			}
+			else
+			{
+				textFormat.Alignment = StringAlignment.Near;
+			}
+
+			//Size of the text, and of its bounds once rotated
+			SizeF textSize = graphics.MeasureString(this.textBox.Text, textFont, new PointF(0, 0), textFormat);
+			if (textSize.Width == 0)
+			{
+				//Only line breaks, nothing to draw
+				textFormat.Dispose();
+				return;
+			}
+			double rotationAngle = (double)this.numericUpDown_TextRotationAngle.Value * Math.PI / 180;
+			float boundsWidth = (float)(Math.Abs(textSize.Width * Math.Cos(rotationAngle)) + Math.Abs(textSize.Height * Math.Sin(rotationAngle)));
+			float boundsHeight = (float)(Math.Abs(textSize.Width * Math.Sin(rotationAngle)) + Math.Abs(textSize.Height * Math.Cos(rotationAngle)));
+
+			//Place the bounds in the image, border width from the left or right edge, border height from the top or bottom edge
+			float boundsLeft = (this.panel_Gradient.Width - boundsWidth) / 2;
+			float boundsTop = (this.panel_Gradient.Height - boundsHeight) / 2;
+			if (this.radioButton_TopLeft.Checked || this.radioButton_MiddleLeft.Checked || this.radioButton_BottomLeft.Checked)
+			{
+				boundsLeft = (float)this.numericUpDown_BorderWidth.Value;
+			}
+			else if (this.radioButton_TopRight.Checked || this.radioButton_MiddleRight.Checked || this.radioButton_BottomRight.Checked)
+			{
+				boundsLeft = this.panel_Gradient.Width - boundsWidth - (float)this.numericUpDown_BorderWidth.Value;
+			}
+			if (this.radioButton_TopLeft.Checked || this.radioButton_TopMiddle.Checked || this.radioButton_TopRight.Checked)
+			{
+				boundsTop = (float)this.numericUpDown_BorderHeight.Value;
+			}
+			else if (this.radioButton_BottomLeft.Checked || this.radioButton_BottomMiddle.Checked || this.radioButton_BottomRight.Checked)
+			{
+				boundsTop = this.panel_Gradient.Height - boundsHeight - (float)this.numericUpDown_BorderHeight.Value;
+			}
+
+			//Rotate the text about the centre of its bounds
+			graphics.TranslateTransform(boundsLeft + boundsWidth / 2, boundsTop + boundsHeight / 2);
+			graphics.RotateTransform((float)this.numericUpDown_TextRotationAngle.Value);
+			RectangleF textRectangle = new RectangleF(-textSize.Width / 2, -textSize.Height / 2, textSize.Width, textSize.Height);
+
+			Color startColor = Color.FromArgb((int)this.numericUpDown_TextStartAlpha.Value, this.panel_TextStartColor.BackColor);
+			Brush textBrush;
+			if (this.checkBox_TextEndColor.Checked)
+			{
+				Color endColor = Color.FromArgb((int)this.numericUpDown_TextEndAlpha.Value, this.panel_TextEndColor.BackColor);
+				switch(this.comboBox_TextGradientMode.SelectedIndex)
+				{
+					case 1: textBrush = new LinearGradientBrush(textRectangle, startColor, endColor, LinearGradientMode.Vertical); break;
+					case 2: textBrush = new LinearGradientBrush(textRectangle, startColor, endColor, LinearGradientMode.BackwardDiagonal); break;
+					case 3: textBrush = new LinearGradientBrush(textRectangle, startColor, endColor, LinearGradientMode.ForwardDiagonal); break;
+					case 4: textBrush = new LinearGradientBrush(textRectangle, startColor, endColor, (float)this.numericUpDown_TextAngle.Value); break;
+					case 5://center color gradient
+						PathGradientBrush pathBrush = new PathGradientBrush(new PointF[] {
+							new PointF(textRectangle.Left, textRectangle.Top),
+							new PointF(textRectangle.Left, textRectangle.Bottom),
+							new PointF(textRectangle.Right, textRectangle.Bottom),
+							new PointF(textRectangle.Right, textRectangle.Top)});
+						pathBrush.CenterColor = endColor;
+						pathBrush.CenterPoint = new PointF(
+							textRectangle.Left + textRectangle.Width * (float)this.numericUpDown_TextCenterWidth.Value / 100,
+							textRectangle.Top + textRectangle.Height * (float)this.numericUpDown_TextCenterHeight.Value / 100);
+						pathBrush.SurroundColors = new Color[] {startColor};
+						textBrush = pathBrush;
+						break;
+					default: textBrush = new LinearGradientBrush(textRectangle, startColor, endColor, LinearGradientMode.Horizontal); break;
+				}
+
+				//Set text gradient blending
+				if (this.checkBox_EnableTextBlend.Checked)
+				{
+					Blend blend = new Blend(9);
+					TrackBar[] textBlends = new TrackBar[] {
+						this.trackBar_TextBlend1, this.trackBar_TextBlend2, this.trackBar_TextBlend3,
+						this.trackBar_TextBlend4, this.trackBar_TextBlend5, this.trackBar_TextBlend6,
+						this.trackBar_TextBlend7, this.trackBar_TextBlend8, this.trackBar_TextBlend9};
+					for (int counter = 0; counter < 9; counter++)
+					{
+						blend.Positions[counter] = counter / 8F;
+						blend.Factors[counter] = textBlends[counter].Value / 100F;
+					}
+					if (textBrush is LinearGradientBrush)
+					{
+						((LinearGradientBrush)textBrush).Blend = blend;
+					}
+					else
+					{
+						((PathGradientBrush)textBrush).Blend = blend;
+					}
+				}
+			}
+			else
+			{
+				//Single color brush
+				textBrush = new SolidBrush(startColor);
+			}
+
+			//Draw the text
+			graphics.DrawString(this.textBox.Text, textFont, textBrush, textRectangle, textFormat);
+			graphics.ResetTransform();
+			textBrush.Dispose();
+			textFormat.Dispose();
 		}
 	}
 

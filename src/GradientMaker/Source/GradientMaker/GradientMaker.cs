@@ -182,21 +182,21 @@ namespace renraLor.GradientMaker
 					textBox.Text = theData.Configuration.TextOptions.Text;
 					if (theData.Configuration.TextOptions.TextAlignment == 1)
 					{
-						button_TextLeft.FlatStyle = FlatStyle.Flat;
-						button_TextCenter.FlatStyle = FlatStyle.Standard;
-						button_TextRight.FlatStyle = FlatStyle.Flat;
-					}
-					else if (theData.Configuration.TextOptions.TextAlignment == 2)
-					{
-						button_TextLeft.FlatStyle = FlatStyle.Flat;
+						button_TextLeft.FlatStyle = FlatStyle.Standard;
 						button_TextCenter.FlatStyle = FlatStyle.Flat;
 						button_TextRight.FlatStyle = FlatStyle.Standard;
 					}
-					else
+					else if (theData.Configuration.TextOptions.TextAlignment == 2)
 					{
 						button_TextLeft.FlatStyle = FlatStyle.Standard;
-						button_TextCenter.FlatStyle = FlatStyle.Flat;
+						button_TextCenter.FlatStyle = FlatStyle.Standard;
 						button_TextRight.FlatStyle = FlatStyle.Flat;
+					}
+					else
+					{
+						button_TextLeft.FlatStyle = FlatStyle.Flat;
+						button_TextCenter.FlatStyle = FlatStyle.Standard;
+						button_TextRight.FlatStyle = FlatStyle.Standard;
 					}
 					Font theFont = new Font(theData.Configuration.TextOptions.FontName, theData.Configuration.TextOptions.FontSize, theData.Configuration.TextOptions.FontStyle);
 					label_FontExample.Font = theFont;
@@ -294,11 +294,11 @@ namespace renraLor.GradientMaker
 				theBlends[8] = trackBar_Blend9.Value;
 				theData.Configuration.ImageBlend.Blend = theBlends;
 				theData.Configuration.TextOptions.Text = textBox.Text;
-				if (button_TextCenter.FlatStyle == FlatStyle.Standard)
+				if (button_TextCenter.FlatStyle == FlatStyle.Flat)
 				{
 					theData.Configuration.TextOptions.TextAlignment = 1;
 				}
-				else if (button_TextRight.FlatStyle == FlatStyle.Standard)
+				else if (button_TextRight.FlatStyle == FlatStyle.Flat)
 				{
 					theData.Configuration.TextOptions.TextAlignment = 2;
 				}
