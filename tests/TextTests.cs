@@ -15,6 +15,14 @@ namespace renraLor.GradientMaker.Tests
 			return color.R > 40 || color.G > 40 || color.B > 40;
 		}
 
+		/// <summary>
+		/// Text on the white background: yellow or dark, but not white.
+		/// </summary>
+		private static bool Colored(Color color)
+		{
+			return color.B < 200;
+		}
+
 		private static bool Dark(Color color)
 		{
 			return color.R < 100 && color.G < 100;
@@ -132,7 +140,7 @@ namespace renraLor.GradientMaker.Tests
 			Assert.AreEqual(Rectangle.Empty, Bounds(DrawText("Gradient", "White"), Dark));
 			Get<CheckBox>("checkBox_TextEndColor").Checked = true;
 			Bitmap image = Draw();
-			Rectangle text = Bounds(image, delegate(Color color) { return color.B < 200; });
+			Rectangle text = Bounds(image, Colored);
 			Assert.Greater(Bounds(image, Dark).Left, text.Left + text.Width / 2);
 		}
 
@@ -146,7 +154,7 @@ namespace renraLor.GradientMaker.Tests
 			Call("listBox_TextBlendExamples_MouseUp", examples, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
 			Assert.IsTrue(Get<CheckBox>("checkBox_EnableTextBlend").Checked);
 			Bitmap image = Draw();
-			Rectangle text = Bounds(image, delegate(Color color) { return color.B < 200; });
+			Rectangle text = Bounds(image, Colored);
 			Rectangle dark = Bounds(image, Dark);
 			Assert.Greater(dark.Left, text.Left + text.Width / 5);
 			Assert.Less(dark.Right, text.Right - text.Width / 5);
