@@ -52,14 +52,20 @@ namespace renraLor.GradientMaker.Tests
 		}
 
 		[Test]
-		public void Copy_OffersTheDrawingOnTheClipboard()
+		public void Copy_OffersTheDrawingOnTheClipboardFromTheMenuAndTheShortcutKey()
 		{
 			Get<ComboBox>("comboBox_GradientMode").SelectedIndex = 1;
 			Click("menuItem_EditCopy");
 			// Mono hands a copied image to other programs (as an X PIXMAP) but not back to this one: read what it offers
 			BindingFlags all = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
 			object clipboard = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Clipboard", all).GetValue(null);
-			Assert.IsTrue(Same(Draw(), (Bitmap)clipboard.GetType().GetField("image_source", all).GetValue(clipboard)));
+			FieldInfo copied = clipboard.GetType().GetField("image_source", all);
+			Assert.IsTrue(Same(Draw(), (Bitmap)copied.GetValue(clipboard)));
+
+			// The shortcut key Ctrl+C copies too
+			Get<ComboBox>("comboBox_GradientMode").SelectedIndex = 2;
+			typeof(Form).GetMethod("ProcessCmdKey", all).Invoke(form, new object[] { new Message(), Keys.Control | Keys.C });
+			Assert.IsTrue(Same(Draw(), (Bitmap)copied.GetValue(clipboard)));
 		}
 
 		[Test]

@@ -256,7 +256,6 @@ namespace renraLor.GradientMaker
 			this.menuItem_Edit.Index = 1;
 			this.menuItem_Edit.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 																						  this.menuItem_EditCopy});
-			this.menuItem_Edit.Shortcut = System.Windows.Forms.Shortcut.CtrlC;
 			this.menuItem_Edit.Text = "&Edit";
 			// 
 			// menuItem_EditCopy
