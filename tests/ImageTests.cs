@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -56,7 +58,7 @@ namespace renraLor.GradientMaker.Tests
 		}
 
 		[Test]
-		public void ImageTab_WithoutEndColorOneColorAndTheSizeResizesThePreview()
+		public void ImageTab_WithoutEndColorOneColorAndTheSizeResizesThePreviewAndItsRedraws()
 		{
 			Get<CheckBox>("checkBox_EndColor").Checked = false;
 			Get<NumericUpDown>("numericUpDown_Width").Value = 120;
@@ -67,6 +69,18 @@ namespace renraLor.GradientMaker.Tests
 			Bitmap image = Draw();
 			Assert.AreEqual(new Size(120, 60), image.Size);
 			Assert.AreEqual(new Rectangle(0, 0, 120, 60), Bounds(image, delegate(Color color) { return color.ToArgb() == Color.Black.ToArgb(); }));
+
+			// Each redraw of a large preview gives its image back: 20 leaked images would hold 80 MB
+			Get<NumericUpDown>("numericUpDown_Width").Value = 1000;
+			Get<NumericUpDown>("numericUpDown_Height").Value = 1000;
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+			long before = Process.GetCurrentProcess().WorkingSet64;
+			for (int counter = 0; counter < 20; counter++)
+			{
+				Call("DrawGradient");
+			}
+			Assert.Less(Process.GetCurrentProcess().WorkingSet64 - before, 40 << 20);
 		}
 
 		[Test]

@@ -142,9 +142,10 @@ namespace renraLor.GradientMaker
 			pictureBoxGraphics = panel_Gradient.CreateGraphics();
 			pictureBoxGraphics.DrawImageUnscaled(image,0,0);
 
-			//dispose graphics
+			//dispose graphics and image
 			imageGraphics.Dispose();
 			pictureBoxGraphics.Dispose();
+			image.Dispose();
 
 			IsImageChanged = true;
 		}
@@ -272,6 +273,7 @@ namespace renraLor.GradientMaker
 			
 			//Fill rectangle with gradient
 			graphics.FillRectangle(gradientBrush,gradientRectangle);
+			gradientBrush.Dispose();
 		}
 
 		/// <summary>
