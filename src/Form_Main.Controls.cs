@@ -101,7 +101,7 @@ namespace renraLor.GradientMaker
 		private System.Windows.Forms.Label label_Text000;
 		private System.Windows.Forms.CheckBox checkBox_EndColor;
 		private System.Windows.Forms.MenuItem menuItem_FileSaveWorkspace;
-		private System.Windows.Forms.MenuItem menuItem_FileBa02;
+		private System.Windows.Forms.MenuItem menuItem_FileBar02;
 		private System.Windows.Forms.MenuItem menuItem_FileOpenWorkspace;
     private System.Windows.Forms.NumericUpDown numericUpDown_Angle;
     private System.Windows.Forms.Label label_CenterHeight;

@@ -20,7 +20,7 @@ namespace renraLor.GradientMaker
 			this.menuItem_FileBar01 = new System.Windows.Forms.MenuItem();
 			this.menuItem_FileOpenWorkspace = new System.Windows.Forms.MenuItem();
 			this.menuItem_FileSaveWorkspace = new System.Windows.Forms.MenuItem();
-			this.menuItem_FileBa02 = new System.Windows.Forms.MenuItem();
+			this.menuItem_FileBar02 = new System.Windows.Forms.MenuItem();
 			this.menuItem_FileExit = new System.Windows.Forms.MenuItem();
 			this.menuItem_Edit = new System.Windows.Forms.MenuItem();
 			this.menuItem_EditCopy = new System.Windows.Forms.MenuItem();
@@ -210,7 +210,7 @@ namespace renraLor.GradientMaker
 																						  this.menuItem_FileBar01,
 																						  this.menuItem_FileOpenWorkspace,
 																						  this.menuItem_FileSaveWorkspace,
-																						  this.menuItem_FileBa02,
+																						  this.menuItem_FileBar02,
 																						  this.menuItem_FileExit});
 			this.menuItem_File.Text = "&File";
 			// 
@@ -240,10 +240,10 @@ namespace renraLor.GradientMaker
 			this.menuItem_FileSaveWorkspace.Text = "Save Workspace...";
 			this.menuItem_FileSaveWorkspace.Click += new System.EventHandler(this.menuItem_FileSaveWorkspace_Click);
 			// 
-			// menuItem_FileBa02
+			// menuItem_FileBar02
 			// 
-			this.menuItem_FileBa02.Index = 4;
-			this.menuItem_FileBa02.Text = "-";
+			this.menuItem_FileBar02.Index = 4;
+			this.menuItem_FileBar02.Text = "-";
 			// 
 			// menuItem_FileExit
 			// 

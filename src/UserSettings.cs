@@ -94,9 +94,9 @@ namespace renraLor.GradientMaker
 		{
 			try 
 			{
-				XmlDocument XmlDocumrnt = new XmlDocument();
-				XmlDocumrnt.Load(FileName);
-				DisplayXmlNode(XmlDocumrnt, Tree);
+				XmlDocument xmlDocument = new XmlDocument();
+				xmlDocument.Load(FileName);
+				DisplayXmlNode(xmlDocument, Tree);
 			}
 			catch {}
 		}
