@@ -196,39 +196,39 @@ namespace renraLor.GradientMaker
   {
    switch (listBox_ImageBlendExamples.SelectedIndex)
    {
-    case 0: //FadeFromRegular
+    case 0: //Default
      ImageBlendExample(
       0, 20, 40, 60, 70, 80, 90, 95, 100);
      break;
-    case 1: //PastelToRegular
+    case 1: //Bell - Thin Left
      ImageBlendExample(
       25, 50, 100, 50, 25, 12, 6, 3, 0);
      break;
-    case 2: //BoldToRegular
+    case 2: //Bell - Thick Left
      ImageBlendExample(
       50, 75, 100, 75, 50, 25, 12, 6, 0);
      break;
-    case 3: //RegularToPastel
+    case 3: //Bell - Thin Center
      ImageBlendExample(
       0, 12, 25, 50, 100, 50, 25, 12, 0);
      break;
-    case 4: //RegularToBold
+    case 4: //Bell - Thick Center
      ImageBlendExample(
       0, 25, 50, 75, 100, 75, 50, 25, 0);
      break;
-    case 5: //PastelToRegularToPastel
+    case 5: //Bell - Thin Right
      ImageBlendExample(
       0, 3, 6, 12, 25, 50, 100, 50, 25);
      break;
-    case 6: //BoldToRegularToBold
+    case 6: //Bell - Thick Right
      ImageBlendExample(
       0, 6, 12, 25, 50, 75, 100, 75, 50);
      break;
-    case 7: //StepToRegular
+    case 7: //Linear
      ImageBlendExample(
       0, 12.5, 25, 37.5, 50, 62.5, 75, 87.5, 100);
      break;
-    case 8: //Wave1
+    case 8: //Sine 1
      ImageBlendExample(
       System.Math.Sin(270*(System.Math.PI/180)) * 50 + 50,
       System.Math.Sin(315*(System.Math.PI/180)) * 50 + 50,
@@ -240,7 +240,7 @@ namespace renraLor.GradientMaker
       System.Math.Sin(225*(System.Math.PI/180)) * 50 + 50,
       System.Math.Sin(270*(System.Math.PI/180)) * 50 + 50);
      break;
-    case 9: //Wave2
+    case 9: //Sine 2
      ImageBlendExample(
       System.Math.Sin(0*(System.Math.PI/180)) * 50 + 50,
       System.Math.Sin(45*(System.Math.PI/180)) * 50 + 50,
@@ -252,7 +252,7 @@ namespace renraLor.GradientMaker
       System.Math.Sin(315*(System.Math.PI/180)) * 50 + 50,
       System.Math.Sin(360*(System.Math.PI/180)) * 50 + 50);
      break;
-    case 10: //Wave3
+    case 10: //Sine 3
      ImageBlendExample(
       System.Math.Sin(90*(System.Math.PI/180)) * 50 + 50,
       System.Math.Sin(135*(System.Math.PI/180)) * 50 + 50,
@@ -264,7 +264,7 @@ namespace renraLor.GradientMaker
       System.Math.Sin(45*(System.Math.PI/180)) * 50 + 50,
       System.Math.Sin(90*(System.Math.PI/180)) * 50 + 50);
      break;
-    case 11: //Wave4
+    case 11: //Sine 4
      ImageBlendExample(
       System.Math.Sin(180*(System.Math.PI/180)) * 50 + 50,
       System.Math.Sin(225*(System.Math.PI/180)) * 50 + 50,
@@ -276,15 +276,15 @@ namespace renraLor.GradientMaker
       System.Math.Sin(135*(System.Math.PI/180)) * 50 + 50,
       System.Math.Sin(180*(System.Math.PI/180)) * 50 + 50);
      break;
-    case 12: //Random1
+    case 12: //Triangle - Peek Left
      ImageBlendExample(
       0, 50, 100, 166/2.0, 266/4.0, 300/6.0, 266/8.0, 166/10.0, 0);
      break;
-    case 13: //Random1
+    case 13: //Triangle - Peek Center
      ImageBlendExample(
       0, 25, 50, 75, 100, 75, 50, 25, 0);
      break;
-    case 14: //Random2
+    case 14: //Triangle - Peek Right
      ImageBlendExample(
       0, 166/10.0, 266/8.0, 300/6.0, 266/4.0, 166/2.0, 100, 50, 0);
      break;
@@ -470,7 +470,7 @@ namespace renraLor.GradientMaker
   #region comboBox_TextGradientMode_SelectedIndexChanged
   private void comboBox_TextGradientMode_SelectedIndexChanged(object sender, System.EventArgs e)
   {
-   //4 = diagional up, 5 = rectangular
+   //4 = angle, 5 = center
    numericUpDown_TextAngle.Enabled = comboBox_TextGradientMode.SelectedIndex == 4;
    label_TextAngle.Enabled = comboBox_TextGradientMode.SelectedIndex == 4;
    numericUpDown_TextCenterHeight.Enabled = comboBox_TextGradientMode.SelectedIndex == 5;
