@@ -170,8 +170,7 @@ namespace renraLor.GradientMaker
 			if (this.checkBox_EndColor.Checked) 
 			{
 				//Set seting for linear gradients
-				int FloatMode = this.comboBox_GradientMode.SelectedIndex;
-				switch(FloatMode)
+				switch(this.comboBox_GradientMode.SelectedIndex)
 				{
 					case 0:
 						gradientBrush = new LinearGradientBrush(
@@ -218,8 +217,8 @@ namespace renraLor.GradientMaker
                         gradientBrush = new PathGradientBrush(BlendPoints);
 						((PathGradientBrush)gradientBrush).CenterColor = this.panel_EndColor.BackColor;
 						((PathGradientBrush)gradientBrush).CenterPoint = new PointF(
-							(float)(this.panel_Gradient.Width*(float)this.numericUpDown_CenterWidth.Value/100),
-							(float)(this.panel_Gradient.Height*(float)this.numericUpDown_CenterHeight.Value/100));
+							this.panel_Gradient.Width*(float)this.numericUpDown_CenterWidth.Value/100,
+							this.panel_Gradient.Height*(float)this.numericUpDown_CenterHeight.Value/100);
 						((PathGradientBrush)gradientBrush).SurroundColors = new Color[] {this.panel_StartColor.BackColor};
 						break;
 					default:

@@ -24,7 +24,7 @@ namespace renraLor.GradientMaker
   #region button_SelectEndColor_Click
   private void button_SelectEndColor_Click(object sender, System.EventArgs e)
   {
-   System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog();;
+   System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog();
    colorDialog.Color = panel_EndColor.BackColor;
    //show the dialog and get the color
     if (colorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -528,7 +528,7 @@ namespace renraLor.GradientMaker
   #region button_TextStartColor_Click
   private void button_TextStartColor_Click(object sender, System.EventArgs e)
   {
-   System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog();;
+   System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog();
    colorDialog.Color = panel_TextStartColor.BackColor;
    //show the dialog and get the color
     if (colorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -580,7 +580,7 @@ namespace renraLor.GradientMaker
   #region button_TextEndColor_Click
   private void button_TextEndColor_Click(object sender, System.EventArgs e)
   {
-   System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog();;
+   System.Windows.Forms.ColorDialog colorDialog = new System.Windows.Forms.ColorDialog();
    colorDialog.Color = panel_TextEndColor.BackColor;
    //show the dialog and get the color
     if (colorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
