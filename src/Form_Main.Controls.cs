@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using System.Runtime.Serialization.Formatters.Soap;
-using System.Drawing.Imaging;
-using renraLor;
-using System.Drawing.Drawing2D;
 
 namespace renraLor.GradientMaker
 {

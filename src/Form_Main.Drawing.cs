@@ -3,12 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using System.IO;
-using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Soap;
-using System.Xml;
-using System.Xml.XPath;
-using System.Xml.Xsl;
 
 namespace renraLor.GradientMaker
 {

@@ -1,15 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using System.Runtime.Serialization.Formatters.Soap;
 using System.Drawing.Imaging;
-using System.Drawing.Drawing2D;
-using System.Xml;
-using System.Xml.Serialization;
-using System.Xml.Schema;
-using System.Xml.XPath;
 
 namespace renraLor.GradientMaker
 {
