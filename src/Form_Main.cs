@@ -294,8 +294,24 @@ namespace renraLor.GradientMaker
   }
   private void ImageBlendExample(double p1, double p2, double p3, double p4, double p5, double p6, double p7, double p8, double p9)
   {
-    trackBar_Blend1.Value = (int)p1;    trackBar_Blend2.Value = (int)p2;    trackBar_Blend3.Value = (int)p3;    trackBar_Blend4.Value = (int)p4;    trackBar_Blend5.Value = (int)p5;    trackBar_Blend6.Value = (int)p6;    trackBar_Blend7.Value = (int)p7;    trackBar_Blend8.Value = (int)p8;    trackBar_Blend9.Value = (int)p9;
-    toolTip.SetToolTip(trackBar_Blend1, trackBar_Blend1.Value.ToString() + " %");    toolTip.SetToolTip(trackBar_Blend2, trackBar_Blend2.Value.ToString() + " %");    toolTip.SetToolTip(trackBar_Blend3, trackBar_Blend3.Value.ToString() + " %");    toolTip.SetToolTip(trackBar_Blend4, trackBar_Blend4.Value.ToString() + " %");    toolTip.SetToolTip(trackBar_Blend5, trackBar_Blend5.Value.ToString() + " %");    toolTip.SetToolTip(trackBar_Blend6, trackBar_Blend6.Value.ToString() + " %");    toolTip.SetToolTip(trackBar_Blend7, trackBar_Blend7.Value.ToString() + " %");    toolTip.SetToolTip(trackBar_Blend8, trackBar_Blend8.Value.ToString() + " %");    toolTip.SetToolTip(trackBar_Blend9, trackBar_Blend9.Value.ToString() + " %");
+    trackBar_Blend1.Value = (int)p1;
+    trackBar_Blend2.Value = (int)p2;
+    trackBar_Blend3.Value = (int)p3;
+    trackBar_Blend4.Value = (int)p4;
+    trackBar_Blend5.Value = (int)p5;
+    trackBar_Blend6.Value = (int)p6;
+    trackBar_Blend7.Value = (int)p7;
+    trackBar_Blend8.Value = (int)p8;
+    trackBar_Blend9.Value = (int)p9;
+    toolTip.SetToolTip(trackBar_Blend1, trackBar_Blend1.Value.ToString() + " %");
+    toolTip.SetToolTip(trackBar_Blend2, trackBar_Blend2.Value.ToString() + " %");
+    toolTip.SetToolTip(trackBar_Blend3, trackBar_Blend3.Value.ToString() + " %");
+    toolTip.SetToolTip(trackBar_Blend4, trackBar_Blend4.Value.ToString() + " %");
+    toolTip.SetToolTip(trackBar_Blend5, trackBar_Blend5.Value.ToString() + " %");
+    toolTip.SetToolTip(trackBar_Blend6, trackBar_Blend6.Value.ToString() + " %");
+    toolTip.SetToolTip(trackBar_Blend7, trackBar_Blend7.Value.ToString() + " %");
+    toolTip.SetToolTip(trackBar_Blend8, trackBar_Blend8.Value.ToString() + " %");
+    toolTip.SetToolTip(trackBar_Blend9, trackBar_Blend9.Value.ToString() + " %");
   }
   #endregion
   ////Gradient text Options
